@@ -1,0 +1,33 @@
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using TelsaNix.newWebService;
+
+namespace TelsaNix
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            // The endpoint comes from the application configuration file.
+            var client  = new AssociationsClient();
+
+            var loginresult = client.loginIntoService("webServiceUserName", "password");
+
+            //simple log in with username and password to the service
+
+            if (loginresult.loginSuccess == true)
+            {
+                // Read only once loginSuccess is true; each later call passes this ID.
+                var sessionResult = loginresult.SessionID;
+
+                var result = client.getVerifyDirUserJson(sessionResult, 1886, "BGA-", "BGA-R00", "dirUserName", "dirUserPassword");
+                var resultDIRDetail = client.getCustomFieldsDirXml(sessionResult, 2041, "DAK-", "DAK-R00", "DAK-61100", "");
+                var testresult = client.getCustomFieldsDirJson(sessionResult, 2041, "DAK-", "DAK-R00", "DAK-61100", "");
+                // Ends the session, so it must stay after every call that passes sessionResult.
+                var logoffresult = client.clearSessionID(sessionResult);
+
+
+            }
+        }
+    }
+}
