@@ -1,3 +1,4 @@
+using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using TelsaNix.newWebService;
@@ -21,12 +22,20 @@ namespace TelsaNix
                 var sessionResult = loginresult.SessionID;
 
                 var result = client.getVerifyDirUserJson(sessionResult, 1886, "BGA-", "BGA-R00", "dirUserName", "dirUserPassword");
+                Console.WriteLine(result);
                 var resultDIRDetail = client.getCustomFieldsDirXml(sessionResult, 2041, "DAK-", "DAK-R00", "DAK-61100", "");
+                Console.WriteLine(resultDIRDetail);
                 var testresult = client.getCustomFieldsDirJson(sessionResult, 2041, "DAK-", "DAK-R00", "DAK-61100", "");
+                Console.WriteLine(testresult);
                 // Ends the session, so it must stay after every call that passes sessionResult.
                 var logoffresult = client.clearSessionID(sessionResult);
+                Console.WriteLine(logoffresult);
 
 
+            }
+            else
+            {
+                Console.WriteLine(loginresult.ResultMessage);
             }
         }
     }
