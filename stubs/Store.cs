@@ -75,7 +75,7 @@ namespace Stubs
         // The listings of those associations, of one kind (MP or DIR) or of any when kind is null.
         public static IEnumerable<XElement> Listings(int id, string pre, string shortProjectID, string kind)
         {
-            return Associations(id, pre, shortProjectID).Elements("listing").Where(l => kind == null || (string)l.Attribute("kind") == kind);
+            return Associations(id, pre, shortProjectID).Elements("listing").Where(l => Matches(l, "kind", kind));
         }
 
         // Whether the attribute has that value; a null or empty value matches any.

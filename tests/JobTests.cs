@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.IO;
 using System.ServiceModel;
 using System.Text.RegularExpressions;
 using Xunit;
