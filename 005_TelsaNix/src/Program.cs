@@ -12,30 +12,46 @@ namespace TelsaNix
             // The endpoint comes from the application configuration file.
             var client  = new AssociationsClient();
 
-            var loginresult = client.loginIntoService("webServiceUserName", "password");
-
-            //simple log in with username and password to the service
-
-            if (loginresult.loginSuccess == true)
+            try
             {
-                // Read only once loginSuccess is true; each later call passes this ID.
-                var sessionResult = loginresult.SessionID;
+                var loginresult = client.loginIntoService("webServiceUserName", "password");
 
-                var result = client.getVerifyDirUserJson(sessionResult, 1886, "BGA-", "BGA-R00", "dirUserName", "dirUserPassword");
-                Console.WriteLine(result);
-                var resultDIRDetail = client.getCustomFieldsDirXml(sessionResult, 2041, "DAK-", "DAK-R00", "DAK-61100", "");
-                Console.WriteLine(resultDIRDetail);
-                var testresult = client.getCustomFieldsDirJson(sessionResult, 2041, "DAK-", "DAK-R00", "DAK-61100", "");
-                Console.WriteLine(testresult);
-                // Ends the session, so it must stay after every call that passes sessionResult.
-                var logoffresult = client.clearSessionID(sessionResult);
-                Console.WriteLine(logoffresult);
+                //simple log in with username and password to the service
+
+                if (loginresult.loginSuccess == true)
+                {
+                    // Read only once loginSuccess is true; each later call passes this ID.
+                    var sessionResult = loginresult.SessionID;
+
+                    try
+                    {
+                        var result = client.getVerifyDirUserJson(sessionResult, 1886, "BGA-", "BGA-R00", "dirUserName", "dirUserPassword");
+                        Console.WriteLine(result);
+                        var resultDIRDetail = client.getCustomFieldsDirXml(sessionResult, 2041, "DAK-", "DAK-R00", "DAK-61100", "");
+                        Console.WriteLine(resultDIRDetail);
+                        var testresult = client.getCustomFieldsDirJson(sessionResult, 2041, "DAK-", "DAK-R00", "DAK-61100", "");
+                        Console.WriteLine(testresult);
+                    }
+                    finally
+                    {
+                        // Ends the session, so it must stay after every call that passes sessionResult,
+                        // and it runs even when one of them throws.
+                        var logoffresult = client.clearSessionID(sessionResult);
+                        Console.WriteLine(logoffresult);
+                    }
 
 
+                }
+                else
+                {
+                    Console.WriteLine(loginresult.ResultMessage);
+                }
+                client.Close();
             }
-            else
+            catch
             {
-                Console.WriteLine(loginresult.ResultMessage);
+                client.Abort();
+                throw;
             }
         }
     }
