@@ -1,6 +1,4 @@
 using System;
-using System.ServiceModel;
-using System.ServiceModel.Channels;
 using TelsaNix.newWebService;
 
 namespace TelsaNix
@@ -21,22 +19,22 @@ namespace TelsaNix
                 if (loginresult.loginSuccess == true)
                 {
                     // Read only once loginSuccess is true; each later call passes this ID.
-                    var sessionResult = loginresult.SessionID;
+                    var sessionID = loginresult.SessionID;
 
                     try
                     {
-                        var result = client.getVerifyDirUserJson(sessionResult, 1886, "BGA-", "BGA-R00", "dirUserName", "dirUserPassword");
+                        var result = client.getVerifyDirUserJson(sessionID, 1886, "BGA-", "BGA-R00", "dirUserName", "dirUserPassword");
                         Console.WriteLine(result);
-                        var resultDIRDetail = client.getCustomFieldsDirXml(sessionResult, 2041, "DAK-", "DAK-R00", "DAK-61100", "");
-                        Console.WriteLine(resultDIRDetail);
-                        var testresult = client.getCustomFieldsDirJson(sessionResult, 2041, "DAK-", "DAK-R00", "DAK-61100", "");
-                        Console.WriteLine(testresult);
+                        var customFieldsXml = client.getCustomFieldsDirXml(sessionID, 2041, "DAK-", "DAK-R00", "DAK-61100", "");
+                        Console.WriteLine(customFieldsXml);
+                        var customFieldsJson = client.getCustomFieldsDirJson(sessionID, 2041, "DAK-", "DAK-R00", "DAK-61100", "");
+                        Console.WriteLine(customFieldsJson);
                     }
                     finally
                     {
-                        // Ends the session, so it must stay after every call that passes sessionResult,
+                        // Ends the session, so it must stay after every call that passes sessionID,
                         // and it runs even when one of them throws.
-                        var logoffresult = client.clearSessionID(sessionResult);
+                        var logoffresult = client.clearSessionID(sessionID);
                         Console.WriteLine(logoffresult);
                     }
 
